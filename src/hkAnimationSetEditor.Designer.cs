@@ -128,7 +128,7 @@ namespace LanroRen
 			this.Controls.Add(this.scratchPadBar);
 			this.Name = "hkAnimationSetEditor";
 			this.Size = new System.Drawing.Size(762, 238);
-			this.toolTip1.SetToolTip(this, "Remove Selected Mapping");
+			this.toolTip1.SetToolTip(this.removeMappingButton, "Remove Selected Mapping");
 			((System.ComponentModel.ISupportInitialize)(this.TheGrid)).EndInit();
 			this.panel2.ResumeLayout(false);
 			this.ResumeLayout(false);
