@@ -29,8 +29,7 @@ namespace LanroRen
 			m_initializing = true;
 		
 			hkAnimationSet animSet = GetAnimSet();
-			System.Drawing.Color backgroundColour = System.Drawing.Color.FromArgb(155, 155, 155);
-			TheGrid.BackgroundColor = backgroundColour; 
+			TheGrid.BackgroundColor = System.Drawing.Color.FromArgb(155, 155, 155);
 
 			TheGrid.ClearAll();
 
